@@ -1,0 +1,6 @@
+namespace DallaZo
+{
+	public class PenReaderRecognizer
+	{
+	}
+}
