@@ -42,10 +42,9 @@ namespace DallaZo
 		/// </summary>
 		public List<Point[]> ConvertListOfListOfPointsToListOfArrayOfPoints(List<List<Point>> points)
 		{
-			int i;
 			List<Point[]> ar = new List<Point[]>(points.Count);
 
-			for (i = 0; i < points.Count; i++)
+			for (int i = 0; i < points.Count; i++)
 			{
 				ar.Add(points[i].ToArray());
 			}
