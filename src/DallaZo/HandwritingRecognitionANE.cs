@@ -42,14 +42,14 @@ namespace DallaZo
 		/// </summary>
 		public List<Point[]> ConvertListOfListOfPointsToListOfArrayOfPoints(List<List<Point>> points)
 		{
-			List<Point[]> ar = new List<Point[]>(points.Count);
+			List<Point[]> arrays = new List<Point[]>(points.Count);
 
 			for (int i = 0; i < points.Count; i++)
 			{
-				ar.Add(points[i].ToArray());
+				arrays.Add(points[i].ToArray());
 			}
 
-			return ar;
+			return arrays;
 		}
 
 		protected virtual void Dispose(bool disposing)
